@@ -5,583 +5,583 @@ internal partial class Module1
 {
     internal static unsafe SConfigStore.SIppbxServer.CMPortBundleParameterEntryCollection* AssignPortBundleParameterEntryCollection(SConfigStore.SIppbxServer.CMPortBundleParameterEntryCollection* target, SConfigStore.SIppbxServer.CMPortBundleParameterEntryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMPortBundleParameterEntrySortableCollection* AssignPortBundleParameterEntrySortableCollection(SConfigStore.SIppbxServer.CMPortBundleParameterEntrySortableCollection* target, SConfigStore.SIppbxServer.CMPortBundleParameterEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMPortEntry* AssignPortEntry(SConfigStore.SIppbxServer.CMPortEntry* target, SConfigStore.SIppbxServer.CMPortEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMPortPrimaryCollection* AssignPortPrimaryCollection(SConfigStore.SIppbxServer.CMPortPrimaryCollection* target, SConfigStore.SIppbxServer.CMPortPrimaryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMPortEntrySortableCollection* AssignPortEntrySortableCollection(SConfigStore.SIppbxServer.CMPortEntrySortableCollection* target, SConfigStore.SIppbxServer.CMPortEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMPortBundleLineOutNumReplEntry* AssignPortBundleLineOutNumReplEntry(SConfigStore.SIppbxServer.CMPortBundleLineOutNumReplEntry* target, SConfigStore.SIppbxServer.CMPortBundleLineOutNumReplEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMPortBundleLineOutNumReplEntryCollection* AssignPortBundleLineOutNumReplEntryCollection(SConfigStore.SIppbxServer.CMPortBundleLineOutNumReplEntryCollection* target, SConfigStore.SIppbxServer.CMPortBundleLineOutNumReplEntryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMPortBundleLineOutNumReplEntrySortableCollection* AssignPortBundleLineOutNumReplEntrySortableCollection(SConfigStore.SIppbxServer.CMPortBundleLineOutNumReplEntrySortableCollection* target, SConfigStore.SIppbxServer.CMPortBundleLineOutNumReplEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMPortNumberRangeEntry* AssignPortNumberRangeEntry(SConfigStore.SIppbxServer.CMPortNumberRangeEntry* target, SConfigStore.SIppbxServer.CMPortNumberRangeEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMPortNumberRangeEntryCollection* AssignPortNumberRangeEntryCollection(SConfigStore.SIppbxServer.CMPortNumberRangeEntryCollection* target, SConfigStore.SIppbxServer.CMPortNumberRangeEntryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMPortNumberRangeEntrySortableCollection* AssignPortNumberRangeEntrySortableCollection(SConfigStore.SIppbxServer.CMPortNumberRangeEntrySortableCollection* target, SConfigStore.SIppbxServer.CMPortNumberRangeEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMPortPublicNumberEntry* AssignPortPublicNumberEntry(SConfigStore.SIppbxServer.CMPortPublicNumberEntry* target, SConfigStore.SIppbxServer.CMPortPublicNumberEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMPortPublicNumberEntryCollection* AssignPortPublicNumberEntryCollection(SConfigStore.SIppbxServer.CMPortPublicNumberEntryCollection* target, SConfigStore.SIppbxServer.CMPortPublicNumberEntryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMPortPublicNumberEntrySortableCollection* AssignPortPublicNumberEntrySortableCollection(SConfigStore.SIppbxServer.CMPortPublicNumberEntrySortableCollection* target, SConfigStore.SIppbxServer.CMPortPublicNumberEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMPortSelectionEntry* AssignPortSelectionEntry(SConfigStore.SIppbxServer.CMPortSelectionEntry* target, SConfigStore.SIppbxServer.CMPortSelectionEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMPortSelectionPrimaryCollection* AssignPortSelectionPrimaryCollection(SConfigStore.SIppbxServer.CMPortSelectionPrimaryCollection* target, SConfigStore.SIppbxServer.CMPortSelectionPrimaryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMPortSelectionEntrySortableCollection* AssignPortSelectionEntrySortableCollection(SConfigStore.SIppbxServer.CMPortSelectionEntrySortableCollection* target, SConfigStore.SIppbxServer.CMPortSelectionEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMGenericNumberFormatProfile* AssignGenericNumberFormatProfile(SConfigStore.SIppbxServer.CMGenericNumberFormatProfile* target, SConfigStore.SIppbxServer.CMGenericNumberFormatProfile* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMGenericProviderProfile* AssignGenericProviderProfile(SConfigStore.SIppbxServer.CMGenericProviderProfile* target, SConfigStore.SIppbxServer.CMGenericProviderProfile* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMNumberRelpacementCollection* AssignNumberRelpacementCollection(SConfigStore.SIppbxServer.CMNumberRelpacementCollection* target, SConfigStore.SIppbxServer.CMNumberRelpacementCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMNumberMappingEntry* AssignNumberMappingEntry(SConfigStore.SIppbxServer.CMNumberMappingEntry* target, SConfigStore.SIppbxServer.CMNumberMappingEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMNumberMappingPrimaryCollection* AssignNumberMappingPrimaryCollection(SConfigStore.SIppbxServer.CMNumberMappingPrimaryCollection* target, SConfigStore.SIppbxServer.CMNumberMappingPrimaryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMNumberMappingEntrySortableCollection* AssignNumberMappingEntrySortableCollection(SConfigStore.SIppbxServer.CMNumberMappingEntrySortableCollection* target, SConfigStore.SIppbxServer.CMNumberMappingEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMNamesByNumberEntry* AssignNamesByNumberEntry(SConfigStore.SIppbxServer.CMNamesByNumberEntry* target, SConfigStore.SIppbxServer.CMNamesByNumberEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMNamesByNumberPrimaryCollection* AssignNamesByNumberPrimaryCollection(SConfigStore.SIppbxServer.CMNamesByNumberPrimaryCollection* target, SConfigStore.SIppbxServer.CMNamesByNumberPrimaryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMNamesByNumberEntrySortableCollection* AssignNamesByNumberEntrySortableCollection(SConfigStore.SIppbxServer.CMNamesByNumberEntrySortableCollection* target, SConfigStore.SIppbxServer.CMNamesByNumberEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMUserEntry* AssignUserEntry(SConfigStore.SIppbxServer.CMUserEntry* target, SConfigStore.SIppbxServer.CMUserEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMUserPrimaryCollection* AssignUserPrimaryCollection(SConfigStore.SIppbxServer.CMUserPrimaryCollection* target, SConfigStore.SIppbxServer.CMUserPrimaryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMUserEntrySortableCollection* AssignUserEntrySortableCollection(SConfigStore.SIppbxServer.CMUserEntrySortableCollection* target, SConfigStore.SIppbxServer.CMUserEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMUserEntryList* AssignUserEntryList(SConfigStore.SIppbxServer.CMUserEntryList* target, SConfigStore.SIppbxServer.CMUserEntryList* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMGroupEntry* AssignGroupEntry(SConfigStore.SIppbxServer.CMGroupEntry* target, SConfigStore.SIppbxServer.CMGroupEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMLocationEntry* AssignLocationEntry(SConfigStore.SIppbxServer.CMLocationEntry* target, SConfigStore.SIppbxServer.CMLocationEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMLocationPrimaryCollection* AssignLocationPrimaryCollection(SConfigStore.SIppbxServer.CMLocationPrimaryCollection* target, SConfigStore.SIppbxServer.CMLocationPrimaryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMLocationEntrySortableCollection* AssignLocationEntrySortableCollection(SConfigStore.SIppbxServer.CMLocationEntrySortableCollection* target, SConfigStore.SIppbxServer.CMLocationEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMPublicAccessPrefixEntry* AssignPublicAccessPrefixEntry(SConfigStore.SIppbxServer.CMPublicAccessPrefixEntry* target, SConfigStore.SIppbxServer.CMPublicAccessPrefixEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMPublicAccessPrefixEntryCollection* AssignPublicAccessPrefixEntryCollection(SConfigStore.SIppbxServer.CMPublicAccessPrefixEntryCollection* target, SConfigStore.SIppbxServer.CMPublicAccessPrefixEntryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMPublicAccessPrefixEntrySortableCollection* AssignPublicAccessPrefixEntrySortableCollection(SConfigStore.SIppbxServer.CMPublicAccessPrefixEntrySortableCollection* target, SConfigStore.SIppbxServer.CMPublicAccessPrefixEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMInternalNumberEntry* AssignInternalNumberEntry(SConfigStore.SIppbxServer.CMInternalNumberEntry* target, SConfigStore.SIppbxServer.CMInternalNumberEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMInternalNumberEntryCollection* AssignInternalNumberEntryCollection(SConfigStore.SIppbxServer.CMInternalNumberEntryCollection* target, SConfigStore.SIppbxServer.CMInternalNumberEntryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMInternalNumberEntrySortableCollection* AssignInternalNumberEntrySortableCollection(SConfigStore.SIppbxServer.CMInternalNumberEntrySortableCollection* target, SConfigStore.SIppbxServer.CMInternalNumberEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMParallelCallEntry* AssignParallelCallEntry(SConfigStore.SIppbxServer.CMParallelCallEntry* target, SConfigStore.SIppbxServer.CMParallelCallEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMParallelCallEntryCollection* AssignParallelCallEntryCollection(SConfigStore.SIppbxServer.CMParallelCallEntryCollection* target, SConfigStore.SIppbxServer.CMParallelCallEntryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMParallelCallEntrySortableCollection* AssignParallelCallEntrySortableCollection(SConfigStore.SIppbxServer.CMParallelCallEntrySortableCollection* target, SConfigStore.SIppbxServer.CMParallelCallEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMRedialItemEntry* AssignRedialItemEntry(SConfigStore.SIppbxServer.CMRedialItemEntry* target, SConfigStore.SIppbxServer.CMRedialItemEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMRedialItemEntrySortableCollection* AssignRedialItemEntrySortableCollection(SConfigStore.SIppbxServer.CMRedialItemEntrySortableCollection* target, SConfigStore.SIppbxServer.CMRedialItemEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMRedialItemPrimaryCollection* AssignRedialItemPrimaryCollection(SConfigStore.SIppbxServer.CMRedialItemPrimaryCollection* target, SConfigStore.SIppbxServer.CMRedialItemPrimaryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMRecordingCodecEntry* AssignRecordingCodecEntry(SConfigStore.SIppbxServer.CMRecordingCodecEntry* target, SConfigStore.SIppbxServer.CMRecordingCodecEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMRecordingCodecList* AssignRecordingCodecList(SConfigStore.SIppbxServer.CMRecordingCodecList* target, SConfigStore.SIppbxServer.CMRecordingCodecList* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMMatchingNumberOwnerRequest* AssignMatchingNumberOwnerRequest(SConfigStore.SIppbxServer.CMMatchingNumberOwnerRequest* target, SConfigStore.SIppbxServer.CMMatchingNumberOwnerRequest* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMMatchingNumberOwnerRequestList* AssignMatchingNumberOwnerRequestList(SConfigStore.SIppbxServer.CMMatchingNumberOwnerRequestList* target, SConfigStore.SIppbxServer.CMMatchingNumberOwnerRequestList* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMSIppbxServerFacadeRoundRobinList* AssignSIppbxServerFacadeRoundRobinList(SConfigStore.SIppbxServer.CMSIppbxServerFacadeRoundRobinList* target, SConfigStore.SIppbxServer.CMSIppbxServerFacadeRoundRobinList* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMEnabledCRMRuleEntry* AssignEnabledCRMRuleEntry(SConfigStore.SIppbxServer.CMEnabledCRMRuleEntry* target, SConfigStore.SIppbxServer.CMEnabledCRMRuleEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMEnabledCRMRuleEntryCollection* AssignEnabledCRMRuleEntryCollection(SConfigStore.SIppbxServer.CMEnabledCRMRuleEntryCollection* target, SConfigStore.SIppbxServer.CMEnabledCRMRuleEntryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMEnabledCRMRuleEntrySortableCollection* AssignEnabledCRMRuleEntrySortableCollection(SConfigStore.SIppbxServer.CMEnabledCRMRuleEntrySortableCollection* target, SConfigStore.SIppbxServer.CMEnabledCRMRuleEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMMobileIdentificationNumberEntry* AssignMobileIdentificationNumberEntry(SConfigStore.SIppbxServer.CMMobileIdentificationNumberEntry* target, SConfigStore.SIppbxServer.CMMobileIdentificationNumberEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMMobileIdentificationNumberEntryCollection* AssignMobileIdentificationNumberEntryCollection(SConfigStore.SIppbxServer.CMMobileIdentificationNumberEntryCollection* target, SConfigStore.SIppbxServer.CMMobileIdentificationNumberEntryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMMobileIdentificationNumberEntrySortableCollection* AssignMobileIdentificationNumberEntrySortableCollection(SConfigStore.SIppbxServer.CMMobileIdentificationNumberEntrySortableCollection* target, SConfigStore.SIppbxServer.CMMobileIdentificationNumberEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMSyncPortsViewEntry* AssignSyncPortsViewEntry(SConfigStore.SIppbxServer.CMSyncPortsViewEntry* target, SConfigStore.SIppbxServer.CMSyncPortsViewEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMSyncPortsViewPrimaryCollection* AssignSyncPortsViewPrimaryCollection(SConfigStore.SIppbxServer.CMSyncPortsViewPrimaryCollection* target, SConfigStore.SIppbxServer.CMSyncPortsViewPrimaryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMSyncPortsViewEntrySortableCollection* AssignSyncPortsViewEntrySortableCollection(SConfigStore.SIppbxServer.CMSyncPortsViewEntrySortableCollection* target, SConfigStore.SIppbxServer.CMSyncPortsViewEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMConnectedSiteEntry* AssignConnectedSiteEntry(SConfigStore.SIppbxServer.CMConnectedSiteEntry* target, SConfigStore.SIppbxServer.CMConnectedSiteEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMConnectedSitePrimaryCollection* AssignConnectedSitePrimaryCollection(SConfigStore.SIppbxServer.CMConnectedSitePrimaryCollection* target, SConfigStore.SIppbxServer.CMConnectedSitePrimaryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMConnectedSiteEntrySortableCollection* AssignConnectedSiteEntrySortableCollection(SConfigStore.SIppbxServer.CMConnectedSiteEntrySortableCollection* target, SConfigStore.SIppbxServer.CMConnectedSiteEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMUserNumberMappingList* AssignUserNumberMappingList(SConfigStore.SIppbxServer.CMUserNumberMappingList* target, SConfigStore.SIppbxServer.CMUserNumberMappingList* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMAddressResolutionContext* AssignAddressResolutionContext(SConfigStore.SIppbxServer.CMAddressResolutionContext* target, SConfigStore.SIppbxServer.CMAddressResolutionContext* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMCPinger* AssignCPinger(SConfigStore.SIppbxServer.CMCPinger* target, SConfigStore.SIppbxServer.CMCPinger* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMNumberPossibleHitsResult* AssignNumberPossibleHitsResult(SConfigStore.SIppbxServer.CMNumberPossibleHitsResult* target, SConfigStore.SIppbxServer.CMNumberPossibleHitsResult* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMDataCache* AssignDataCache(SConfigStore.SIppbxServer.CMDataCache* target, SConfigStore.SIppbxServer.CMDataCache* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMDataCacheMem* AssignDataCacheMem(SConfigStore.SIppbxServer.CMDataCacheMem* target, SConfigStore.SIppbxServer.CMDataCacheMem* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMSipCredentialsList* AssignSipCredentialsList(SConfigStore.SIppbxServer.CMSipCredentialsList* target, SConfigStore.SIppbxServer.CMSipCredentialsList* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMForwardingConfigParameters* AssignForwardingConfigParameters(SConfigStore.SIppbxServer.CMForwardingConfigParameters* target, SConfigStore.SIppbxServer.CMForwardingConfigParameters* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMDataCacheUaCsta* AssignDataCacheUaCsta(SConfigStore.SIppbxServer.CMDataCacheUaCsta* target, SConfigStore.SIppbxServer.CMDataCacheUaCsta* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMUserEntryUaCsta* AssignUserEntryUaCsta(SConfigStore.SIppbxServer.CMUserEntryUaCsta* target, SConfigStore.SIppbxServer.CMUserEntryUaCsta* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMNumMessages* AssignNumMessages(SConfigStore.SIppbxServer.CMNumMessages* target, SConfigStore.SIppbxServer.CMNumMessages* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMCallDetailRecordFileMetaData* AssignCallDetailRecordFileMetaData(SConfigStore.SIppbxServer.CMCallDetailRecordFileMetaData* target, SConfigStore.SIppbxServer.CMCallDetailRecordFileMetaData* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMCallDetailRecord* AssignCallDetailRecord(SConfigStore.SIppbxServer.CMCallDetailRecord* target, SConfigStore.SIppbxServer.CMCallDetailRecord* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMUserDcfDevice* AssignUserDcfDevice(SConfigStore.SIppbxServer.CMUserDcfDevice* target, SConfigStore.SIppbxServer.CMUserDcfDevice* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMDcfDeviceInfoList* AssignDcfDeviceInfoList(SConfigStore.SIppbxServer.CMDcfDeviceInfoList* target, SConfigStore.SIppbxServer.CMDcfDeviceInfoList* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMDcfDeviceInfo* AssignDcfDeviceInfo(SConfigStore.SIppbxServer.CMDcfDeviceInfo* target, SConfigStore.SIppbxServer.CMDcfDeviceInfo* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMProvisioningSettings* AssignProvisioningSettings(SConfigStore.SIppbxServer.CMProvisioningSettings* target, SConfigStore.SIppbxServer.CMProvisioningSettings* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMUserSoftwareDevice* AssignUserSoftwareDevice(SConfigStore.SIppbxServer.CMUserSoftwareDevice* target, SConfigStore.SIppbxServer.CMUserSoftwareDevice* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMServiceSettings* AssignServiceSettings(SConfigStore.SIppbxServer.CMServiceSettings* target, SConfigStore.SIppbxServer.CMServiceSettings* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMCallParty* AssignCallParty(SConfigStore.SIppbxServer.CMCallParty* target, SConfigStore.SIppbxServer.CMCallParty* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMSipUserAgentInfo* AssignSipUserAgentInfo(SConfigStore.SIppbxServer.CMSipUserAgentInfo* target, SConfigStore.SIppbxServer.CMSipUserAgentInfo* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMSipUserAgentRegExpressionInfo* AssignSipUserAgentRegExpressionInfo(SConfigStore.SIppbxServer.CMSipUserAgentRegExpressionInfo* target, SConfigStore.SIppbxServer.CMSipUserAgentRegExpressionInfo* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMNewTrunkRecordingParam* AssignNewTrunkRecordingParam(SConfigStore.SIppbxServer.CMNewTrunkRecordingParam* target, SConfigStore.SIppbxServer.CMNewTrunkRecordingParam* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMMembershipList* AssignMembershipList(SConfigStore.SIppbxServer.CMMembershipList* target, SConfigStore.SIppbxServer.CMMembershipList* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMMembership* AssignMembership(SConfigStore.SIppbxServer.CMMembership* target, SConfigStore.SIppbxServer.CMMembership* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SIppbxServer.CMCalendarBasedRoutingInfo* AssignCalendarBasedRoutingInfo(SConfigStore.SIppbxServer.CMCalendarBasedRoutingInfo* target, SConfigStore.SIppbxServer.CMCalendarBasedRoutingInfo* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SSecurity.CMRoleEnum* AssignRoleEnum(SConfigStore.SSecurity.CMRoleEnum* target, SConfigStore.SSecurity.CMRoleEnum* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SSecurity.CMRoleEntry* AssignRoleEntry(SConfigStore.SSecurity.CMRoleEntry* target, SConfigStore.SSecurity.CMRoleEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SSecurity.CMRolePrimaryCollection* AssignRolePrimaryCollection(SConfigStore.SSecurity.CMRolePrimaryCollection* target, SConfigStore.SSecurity.CMRolePrimaryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SSecurity.CMRoleEntrySortableCollection* AssignRoleEntrySortableCollection(SConfigStore.SSecurity.CMRoleEntrySortableCollection* target, SConfigStore.SSecurity.CMRoleEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SSecurity.CMRoleMemberEntry* AssignRoleMemberEntry(SConfigStore.SSecurity.CMRoleMemberEntry* target, SConfigStore.SSecurity.CMRoleMemberEntry* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SSecurity.CMRoleMemberEntryCollection* AssignRoleMemberEntryCollection(SConfigStore.SSecurity.CMRoleMemberEntryCollection* target, SConfigStore.SSecurity.CMRoleMemberEntryCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SSecurity.CMRoleMemberEntrySortableCollection* AssignRoleMemberEntrySortableCollection(SConfigStore.SSecurity.CMRoleMemberEntrySortableCollection* target, SConfigStore.SSecurity.CMRoleMemberEntrySortableCollection* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 
     internal static unsafe SConfigStore.SSecurity.CMPasswordPolicy* AssignPasswordPolicy(SConfigStore.SSecurity.CMPasswordPolicy* target, SConfigStore.SSecurity.CMPasswordPolicy* source)
     {
-        apsi((CMObject*)target, (CMObject*)source);
+        AssignObject((CMObject*)target, (CMObject*)source);
         return target;
     }
 }
